@@ -43,7 +43,8 @@ for (int frame = 1; frame <= 6 * 60; frame++)
         $"rocket {(rocket.activeSelf ? "shown" : "hidden")}, scope {(scope.activeSelf ? "on" : "off")}";
     if (state != last)
     {
-        Console.WriteLine($"{Time.time,5:F2} s  {state}, Y angle {weapon.transform.localEulerAngles.y:F2}");
+        Console.WriteLine($"{Time.time,5:F2} s  {state}, Y angle {weapon.transform.localEulerAngles.y:F2}, " +
+        $"shot pitch {gun.source.pitch:F2}");
         last = state;
     }
 }

@@ -104,9 +104,14 @@ namespace UnityEngine
     {
     }
 
+    // Plays no sound: Play only marks the source as playing.
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
+        public float pitch = 1f;
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = clip != null;
     }
 
     public struct Vector2
@@ -145,9 +150,12 @@ namespace UnityEngine
         }
     }
 
-    // Named by an alias in the AOT stubs; nothing calls a member of it.
     public static class Random
     {
+        private static readonly System.Random generator = new System.Random();
+
+        // A float from min to max.
+        public static float Range(float min, float max) => min + (float)generator.NextDouble() * (max - min);
     }
 
     [AttributeUsage(AttributeTargets.Field)]

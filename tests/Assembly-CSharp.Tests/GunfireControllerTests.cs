@@ -97,10 +97,15 @@ public class GunfireControllerTests
     }
 
     [Fact]
-    public void FireWeapon_ClonesFlashAndProjectileAndHidesTheRocketForThreeSeconds()
+    public void FireWeapon_PlaysTheClipClonesFlashAndProjectileAndHidesTheRocketForThreeSeconds()
     {
+        gun.audioPitch = new Vector2(1.2f, 1.3f);
         Engine.Step(0.125f);
+        Assert.False(gun.source.isPlaying);
         gun.FireWeapon();
+
+        Assert.True(gun.source.isPlaying);
+        Assert.InRange(gun.source.pitch, 1.2f, 1.3f);
 
         var flash = muzzle.transform.GetChild(0);
         Assert.Equal("MuzzleFlash(Clone)", flash.gameObject.name);

@@ -110,6 +110,14 @@ namespace SolvoDor.Weapons
             // The time is stored first, so a manual shot also pushes back the next auto fire.
             timeLastFired = UnityEngine.Time.time;
 
+            // Each shot plays the clip that Start gave the source, at a pitch picked between
+            // audioPitch.x and audioPitch.y.
+            if (source != null)
+            {
+                source.pitch = Random.Range(audioPitch.x, audioPitch.y);
+                source.Play();
+            }
+
             // The muzzle effect is parented to the muzzle so it follows the weapon. Both
             // muzzlePrefab and muzzlePosition must be assigned.
             GameObject.Instantiate(muzzlePrefab, muzzlePosition.transform);
