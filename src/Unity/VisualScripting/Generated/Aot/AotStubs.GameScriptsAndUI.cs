@@ -1,6 +1,5 @@
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
-using System.Reflection;
 using UnityEngine;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -25,13 +24,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments follow the operator's signature: two UnityEngine.Object
             // parameters, then the System.Boolean result. Change their order or types and this no
             // longer matches the equality operator.
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            // The operands are passed as object to match the invoker's untyped arguments. A static
-            // operator has no instance, so the target is null.
-            invoker3.Invoke((object) null, (object) value0, (object) value1);
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            // A static operator has no instance, so the target is null.
+            invoker3.Invoke(null, value0, value1);
             // The target-only call is named as well, so that call shape is also compiled for this
             // instantiation.
-            invoker3.Invoke((object) null);
+            invoker3.Invoke(null);
         }
 
         /// <summary>
@@ -45,9 +43,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value5 = default(UnityEngine.Object);
             // Two null operands compare equal, so != yields false here.
             var value6 = value4 != value5;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker7.Invoke((object) null, (object) value4, (object) value5);
-            invoker7.Invoke((object) null);
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker7.Invoke(null, value4, value5);
+            invoker7.Invoke(null);
         }
 
         /// <summary>
@@ -63,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var value1 = (System.Boolean)value0;
             // There is one parameter type plus the bool result, matching the conversion's
             // single-operand signature.
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker2.Invoke((object) null, (object) value0);
-            invoker2.Invoke((object) null);
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker2.Invoke(null, value0);
+            invoker2.Invoke(null);
         }
 
         /// <summary>
@@ -78,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value3 = default(UnityEngine.Object);
             UnityEngine.Object value4 = default(UnityEngine.Object);
             var value5 = value3 == value4;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker6.Invoke((object) null, (object) value3, (object) value4);
-            invoker6.Invoke((object) null);
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker6.Invoke(null, value3, value4);
+            invoker6.Invoke(null);
         }
 
         /// <summary>
@@ -92,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value7 = default(UnityEngine.Object);
             UnityEngine.Object value8 = default(UnityEngine.Object);
             var value9 = value7 != value8;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker10.Invoke((object) null, (object) value7, (object) value8);
-            invoker10.Invoke((object) null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker10.Invoke(null, value7, value8);
+            invoker10.Invoke(null);
         }
 
         /// <summary>
@@ -105,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value0 = default(UnityEngine.Object);
             var value1 = (System.Boolean)value0;
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker2.Invoke((object) null, (object) value0);
-            invoker2.Invoke((object) null);
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker2.Invoke(null, value0);
+            invoker2.Invoke(null);
         }
 
         /// <summary>
@@ -119,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value3 = default(UnityEngine.Object);
             UnityEngine.Object value4 = default(UnityEngine.Object);
             var value5 = value3 == value4;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker6.Invoke((object) null, (object) value3, (object) value4);
-            invoker6.Invoke((object) null);
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker6.Invoke(null, value3, value4);
+            invoker6.Invoke(null);
         }
 
         /// <summary>
@@ -133,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value7 = default(UnityEngine.Object);
             UnityEngine.Object value8 = default(UnityEngine.Object);
             var value9 = value7 != value8;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker10.Invoke((object) null, (object) value7, (object) value8);
-            invoker10.Invoke((object) null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker10.Invoke(null, value7, value8);
+            invoker10.Invoke(null);
         }
 
         /// <summary>
@@ -146,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value11 = default(UnityEngine.Object);
             var value12 = (System.Boolean)value11;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker13.Invoke((object) null, (object) value11);
-            invoker13.Invoke((object) null);
+            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker13.Invoke(null, value11);
+            invoker13.Invoke(null);
         }
 
         /// <summary>
@@ -160,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value14 = default(UnityEngine.Object);
             UnityEngine.Object value15 = default(UnityEngine.Object);
             var value16 = value14 == value15;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker17.Invoke((object) null, (object) value14, (object) value15);
-            invoker17.Invoke((object) null);
+            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker17.Invoke(null, value14, value15);
+            invoker17.Invoke(null);
         }
 
         /// <summary>
@@ -174,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value18 = default(UnityEngine.Object);
             UnityEngine.Object value19 = default(UnityEngine.Object);
             var value20 = value18 != value19;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker21.Invoke((object) null, (object) value18, (object) value19);
-            invoker21.Invoke((object) null);
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker21.Invoke(null, value18, value19);
+            invoker21.Invoke(null);
         }
 
         /// <summary>
@@ -187,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value0 = default(UnityEngine.Object);
             var value1 = (System.Boolean)value0;
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker2.Invoke((object) null, (object) value0);
-            invoker2.Invoke((object) null);
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker2.Invoke(null, value0);
+            invoker2.Invoke(null);
         }
 
         /// <summary>
@@ -201,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value3 = default(UnityEngine.Object);
             UnityEngine.Object value4 = default(UnityEngine.Object);
             var value5 = value3 == value4;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker6.Invoke((object) null, (object) value3, (object) value4);
-            invoker6.Invoke((object) null);
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker6.Invoke(null, value3, value4);
+            invoker6.Invoke(null);
         }
 
         /// <summary>
@@ -215,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value7 = default(UnityEngine.Object);
             UnityEngine.Object value8 = default(UnityEngine.Object);
             var value9 = value7 != value8;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker10.Invoke((object) null, (object) value7, (object) value8);
-            invoker10.Invoke((object) null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker10.Invoke(null, value7, value8);
+            invoker10.Invoke(null);
         }
 
         /// <summary>
@@ -228,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value11 = default(UnityEngine.Object);
             var value12 = (System.Boolean)value11;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker13.Invoke((object) null, (object) value11);
-            invoker13.Invoke((object) null);
+            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker13.Invoke(null, value11);
+            invoker13.Invoke(null);
         }
 
         /// <summary>
@@ -242,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value14 = default(UnityEngine.Object);
             UnityEngine.Object value15 = default(UnityEngine.Object);
             var value16 = value14 == value15;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker17.Invoke((object) null, (object) value14, (object) value15);
-            invoker17.Invoke((object) null);
+            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker17.Invoke(null, value14, value15);
+            invoker17.Invoke(null);
         }
 
         /// <summary>
@@ -256,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value18 = default(UnityEngine.Object);
             UnityEngine.Object value19 = default(UnityEngine.Object);
             var value20 = value18 != value19;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker21.Invoke((object) null, (object) value18, (object) value19);
-            invoker21.Invoke((object) null);
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker21.Invoke(null, value18, value19);
+            invoker21.Invoke(null);
         }
 
         /// <summary>
@@ -271,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value0 = default(UnityEngine.Object);
             UnityEngine.Object value1 = default(UnityEngine.Object);
             var value2 = value0 == value1;
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker3.Invoke((object) null, (object) value0, (object) value1);
-            invoker3.Invoke((object) null);
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker3.Invoke(null, value0, value1);
+            invoker3.Invoke(null);
         }
 
         /// <summary>
@@ -285,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value4 = default(UnityEngine.Object);
             UnityEngine.Object value5 = default(UnityEngine.Object);
             var value6 = value4 != value5;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker7.Invoke((object) null, (object) value4, (object) value5);
-            invoker7.Invoke((object) null);
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker7.Invoke(null, value4, value5);
+            invoker7.Invoke(null);
         }
 
         /// <summary>
@@ -298,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value8 = default(UnityEngine.Object);
             var value9 = (System.Boolean)value8;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker10.Invoke((object) null, (object) value8);
-            invoker10.Invoke((object) null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker10.Invoke(null, value8);
+            invoker10.Invoke(null);
         }
 
         /// <summary>
@@ -313,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value0 = default(UnityEngine.Object);
             UnityEngine.Object value1 = default(UnityEngine.Object);
             var value2 = value0 == value1;
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker3.Invoke((object) null, (object) value0, (object) value1);
-            invoker3.Invoke((object) null);
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker3.Invoke(null, value0, value1);
+            invoker3.Invoke(null);
         }
 
         /// <summary>
@@ -327,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value4 = default(UnityEngine.Object);
             UnityEngine.Object value5 = default(UnityEngine.Object);
             var value6 = value4 != value5;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker7.Invoke((object) null, (object) value4, (object) value5);
-            invoker7.Invoke((object) null);
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker7.Invoke(null, value4, value5);
+            invoker7.Invoke(null);
         }
 
         /// <summary>
@@ -340,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value8 = default(UnityEngine.Object);
             var value9 = (System.Boolean)value8;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker10.Invoke((object) null, (object) value8);
-            invoker10.Invoke((object) null);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker10.Invoke(null, value8);
+            invoker10.Invoke(null);
         }
 
         /// <summary>
@@ -354,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value11 = default(UnityEngine.Object);
             UnityEngine.Object value12 = default(UnityEngine.Object);
             var value13 = value11 == value12;
-            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker14.Invoke((object) null, (object) value11, (object) value12);
-            invoker14.Invoke((object) null);
+            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker14.Invoke(null, value11, value12);
+            invoker14.Invoke(null);
         }
 
         /// <summary>
@@ -368,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value15 = default(UnityEngine.Object);
             UnityEngine.Object value16 = default(UnityEngine.Object);
             var value17 = value15 != value16;
-            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker18.Invoke((object) null, (object) value15, (object) value16);
-            invoker18.Invoke((object) null);
+            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker18.Invoke(null, value15, value16);
+            invoker18.Invoke(null);
         }
 
         /// <summary>
@@ -381,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value19 = default(UnityEngine.Object);
             var value20 = (System.Boolean)value19;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker21.Invoke((object) null, (object) value19);
-            invoker21.Invoke((object) null);
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker21.Invoke(null, value19);
+            invoker21.Invoke(null);
         }
 
         /// <summary>
@@ -395,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value22 = default(UnityEngine.Object);
             UnityEngine.Object value23 = default(UnityEngine.Object);
             var value24 = value22 == value23;
-            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker25.Invoke((object) null, (object) value22, (object) value23);
-            invoker25.Invoke((object) null);
+            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker25.Invoke(null, value22, value23);
+            invoker25.Invoke(null);
         }
 
         /// <summary>
@@ -409,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value26 = default(UnityEngine.Object);
             UnityEngine.Object value27 = default(UnityEngine.Object);
             var value28 = value26 != value27;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker29.Invoke((object) null, (object) value26, (object) value27);
-            invoker29.Invoke((object) null);
+            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker29.Invoke(null, value26, value27);
+            invoker29.Invoke(null);
         }
 
         /// <summary>
@@ -422,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value30 = default(UnityEngine.Object);
             var value31 = (System.Boolean)value30;
-            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker32.Invoke((object) null, (object) value30);
-            invoker32.Invoke((object) null);
+            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker32.Invoke(null, value30);
+            invoker32.Invoke(null);
         }
 
         /// <summary>
@@ -436,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value33 = default(UnityEngine.Object);
             UnityEngine.Object value34 = default(UnityEngine.Object);
             var value35 = value33 == value34;
-            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker36.Invoke((object) null, (object) value33, (object) value34);
-            invoker36.Invoke((object) null);
+            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker36.Invoke(null, value33, value34);
+            invoker36.Invoke(null);
         }
 
         /// <summary>
@@ -450,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value37 = default(UnityEngine.Object);
             UnityEngine.Object value38 = default(UnityEngine.Object);
             var value39 = value37 != value38;
-            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker40.Invoke((object) null, (object) value37, (object) value38);
-            invoker40.Invoke((object) null);
+            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker40.Invoke(null, value37, value38);
+            invoker40.Invoke(null);
         }
 
         /// <summary>
@@ -463,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value41 = default(UnityEngine.Object);
             var value42 = (System.Boolean)value41;
-            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker43.Invoke((object) null, (object) value41);
-            invoker43.Invoke((object) null);
+            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker43.Invoke(null, value41);
+            invoker43.Invoke(null);
         }
 
         /// <summary>
@@ -477,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value44 = default(UnityEngine.Object);
             UnityEngine.Object value45 = default(UnityEngine.Object);
             var value46 = value44 == value45;
-            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker47.Invoke((object) null, (object) value44, (object) value45);
-            invoker47.Invoke((object) null);
+            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker47.Invoke(null, value44, value45);
+            invoker47.Invoke(null);
         }
 
         /// <summary>
@@ -491,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value48 = default(UnityEngine.Object);
             UnityEngine.Object value49 = default(UnityEngine.Object);
             var value50 = value48 != value49;
-            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker51.Invoke((object) null, (object) value48, (object) value49);
-            invoker51.Invoke((object) null);
+            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker51.Invoke(null, value48, value49);
+            invoker51.Invoke(null);
         }
 
         /// <summary>
@@ -504,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value52 = default(UnityEngine.Object);
             var value53 = (System.Boolean)value52;
-            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker54.Invoke((object) null, (object) value52);
-            invoker54.Invoke((object) null);
+            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker54.Invoke(null, value52);
+            invoker54.Invoke(null);
         }
 
         /// <summary>
@@ -518,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value55 = default(UnityEngine.Object);
             UnityEngine.Object value56 = default(UnityEngine.Object);
             var value57 = value55 == value56;
-            var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker58.Invoke((object) null, (object) value55, (object) value56);
-            invoker58.Invoke((object) null);
+            var invoker58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker58.Invoke(null, value55, value56);
+            invoker58.Invoke(null);
         }
 
         /// <summary>
@@ -532,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value59 = default(UnityEngine.Object);
             UnityEngine.Object value60 = default(UnityEngine.Object);
             var value61 = value59 != value60;
-            var invoker62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker62.Invoke((object) null, (object) value59, (object) value60);
-            invoker62.Invoke((object) null);
+            var invoker62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker62.Invoke(null, value59, value60);
+            invoker62.Invoke(null);
         }
 
         /// <summary>
@@ -545,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value63 = default(UnityEngine.Object);
             var value64 = (System.Boolean)value63;
-            var invoker65 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker65.Invoke((object) null, (object) value63);
-            invoker65.Invoke((object) null);
+            var invoker65 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker65.Invoke(null, value63);
+            invoker65.Invoke(null);
         }
 
         /// <summary>
@@ -559,9 +557,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value66 = default(UnityEngine.Object);
             UnityEngine.Object value67 = default(UnityEngine.Object);
             var value68 = value66 == value67;
-            var invoker69 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker69.Invoke((object) null, (object) value66, (object) value67);
-            invoker69.Invoke((object) null);
+            var invoker69 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker69.Invoke(null, value66, value67);
+            invoker69.Invoke(null);
         }
 
         /// <summary>
@@ -573,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value70 = default(UnityEngine.Object);
             UnityEngine.Object value71 = default(UnityEngine.Object);
             var value72 = value70 != value71;
-            var invoker73 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker73.Invoke((object) null, (object) value70, (object) value71);
-            invoker73.Invoke((object) null);
+            var invoker73 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker73.Invoke(null, value70, value71);
+            invoker73.Invoke(null);
         }
 
         /// <summary>
@@ -586,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value74 = default(UnityEngine.Object);
             var value75 = (System.Boolean)value74;
-            var invoker76 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker76.Invoke((object) null, (object) value74);
-            invoker76.Invoke((object) null);
+            var invoker76 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker76.Invoke(null, value74);
+            invoker76.Invoke(null);
         }
 
         /// <summary>
@@ -600,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value77 = default(UnityEngine.Object);
             UnityEngine.Object value78 = default(UnityEngine.Object);
             var value79 = value77 == value78;
-            var invoker80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker80.Invoke((object) null, (object) value77, (object) value78);
-            invoker80.Invoke((object) null);
+            var invoker80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker80.Invoke(null, value77, value78);
+            invoker80.Invoke(null);
         }
 
         /// <summary>
@@ -614,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value81 = default(UnityEngine.Object);
             UnityEngine.Object value82 = default(UnityEngine.Object);
             var value83 = value81 != value82;
-            var invoker84 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker84.Invoke((object) null, (object) value81, (object) value82);
-            invoker84.Invoke((object) null);
+            var invoker84 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker84.Invoke(null, value81, value82);
+            invoker84.Invoke(null);
         }
 
         /// <summary>
@@ -627,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value85 = default(UnityEngine.Object);
             var value86 = (System.Boolean)value85;
-            var invoker87 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker87.Invoke((object) null, (object) value85);
-            invoker87.Invoke((object) null);
+            var invoker87 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker87.Invoke(null, value85);
+            invoker87.Invoke(null);
         }
 
         /// <summary>
@@ -641,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value88 = default(UnityEngine.Object);
             UnityEngine.Object value89 = default(UnityEngine.Object);
             var value90 = value88 == value89;
-            var invoker91 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker91.Invoke((object) null, (object) value88, (object) value89);
-            invoker91.Invoke((object) null);
+            var invoker91 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker91.Invoke(null, value88, value89);
+            invoker91.Invoke(null);
         }
 
         /// <summary>
@@ -655,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value92 = default(UnityEngine.Object);
             UnityEngine.Object value93 = default(UnityEngine.Object);
             var value94 = value92 != value93;
-            var invoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker95.Invoke((object) null, (object) value92, (object) value93);
-            invoker95.Invoke((object) null);
+            var invoker95 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker95.Invoke(null, value92, value93);
+            invoker95.Invoke(null);
         }
 
         /// <summary>
@@ -668,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value96 = default(UnityEngine.Object);
             var value97 = (System.Boolean)value96;
-            var invoker98 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker98.Invoke((object) null, (object) value96);
-            invoker98.Invoke((object) null);
+            var invoker98 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker98.Invoke(null, value96);
+            invoker98.Invoke(null);
         }
 
         /// <summary>
@@ -682,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value99 = default(UnityEngine.Object);
             UnityEngine.Object value100 = default(UnityEngine.Object);
             var value101 = value99 == value100;
-            var invoker102 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker102.Invoke((object) null, (object) value99, (object) value100);
-            invoker102.Invoke((object) null);
+            var invoker102 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker102.Invoke(null, value99, value100);
+            invoker102.Invoke(null);
         }
 
         /// <summary>
@@ -696,9 +694,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value103 = default(UnityEngine.Object);
             UnityEngine.Object value104 = default(UnityEngine.Object);
             var value105 = value103 != value104;
-            var invoker106 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker106.Invoke((object) null, (object) value103, (object) value104);
-            invoker106.Invoke((object) null);
+            var invoker106 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker106.Invoke(null, value103, value104);
+            invoker106.Invoke(null);
         }
 
         /// <summary>
@@ -709,9 +707,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value107 = default(UnityEngine.Object);
             var value108 = (System.Boolean)value107;
-            var invoker109 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker109.Invoke((object) null, (object) value107);
-            invoker109.Invoke((object) null);
+            var invoker109 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker109.Invoke(null, value107);
+            invoker109.Invoke(null);
         }
 
         /// <summary>
@@ -723,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value110 = default(UnityEngine.Object);
             UnityEngine.Object value111 = default(UnityEngine.Object);
             var value112 = value110 == value111;
-            var invoker113 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker113.Invoke((object) null, (object) value110, (object) value111);
-            invoker113.Invoke((object) null);
+            var invoker113 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker113.Invoke(null, value110, value111);
+            invoker113.Invoke(null);
         }
 
         /// <summary>
@@ -737,9 +735,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value114 = default(UnityEngine.Object);
             UnityEngine.Object value115 = default(UnityEngine.Object);
             var value116 = value114 != value115;
-            var invoker117 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker117.Invoke((object) null, (object) value114, (object) value115);
-            invoker117.Invoke((object) null);
+            var invoker117 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker117.Invoke(null, value114, value115);
+            invoker117.Invoke(null);
         }
 
         /// <summary>
@@ -750,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value118 = default(UnityEngine.Object);
             var value119 = (System.Boolean)value118;
-            var invoker120 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker120.Invoke((object) null, (object) value118);
-            invoker120.Invoke((object) null);
+            var invoker120 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker120.Invoke(null, value118);
+            invoker120.Invoke(null);
         }
 
         /// <summary>
@@ -764,9 +762,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value121 = default(UnityEngine.Object);
             UnityEngine.Object value122 = default(UnityEngine.Object);
             var value123 = value121 == value122;
-            var invoker124 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker124.Invoke((object) null, (object) value121, (object) value122);
-            invoker124.Invoke((object) null);
+            var invoker124 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker124.Invoke(null, value121, value122);
+            invoker124.Invoke(null);
         }
 
         /// <summary>
@@ -778,9 +776,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value125 = default(UnityEngine.Object);
             UnityEngine.Object value126 = default(UnityEngine.Object);
             var value127 = value125 != value126;
-            var invoker128 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker128.Invoke((object) null, (object) value125, (object) value126);
-            invoker128.Invoke((object) null);
+            var invoker128 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker128.Invoke(null, value125, value126);
+            invoker128.Invoke(null);
         }
 
         /// <summary>
@@ -791,9 +789,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value129 = default(UnityEngine.Object);
             var value130 = (System.Boolean)value129;
-            var invoker131 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker131.Invoke((object) null, (object) value129);
-            invoker131.Invoke((object) null);
+            var invoker131 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker131.Invoke(null, value129);
+            invoker131.Invoke(null);
         }
 
         /// <summary>
@@ -805,9 +803,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value132 = default(UnityEngine.Object);
             UnityEngine.Object value133 = default(UnityEngine.Object);
             var value134 = value132 == value133;
-            var invoker135 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker135.Invoke((object) null, (object) value132, (object) value133);
-            invoker135.Invoke((object) null);
+            var invoker135 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker135.Invoke(null, value132, value133);
+            invoker135.Invoke(null);
         }
 
         /// <summary>
@@ -818,9 +816,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value136 = default(UnityEngine.Object);
             var value137 = (System.Boolean)value136;
-            var invoker138 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo) null);
-            invoker138.Invoke((object) null, (object) value136);
-            invoker138.Invoke((object) null);
+            var invoker138 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker138.Invoke(null, value136);
+            invoker138.Invoke(null);
         }
     }
 }
