@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object other = default(UnityEngine.Object);
             // The direct use of the operator makes it reachable for ahead-of-time code generation.
             // The resulting value is never read.
-            var __input0 = input != other;
+            _ = input != other;
             // This builds the invoker generic over two Object arguments and a bool result, so that
             // exact instantiation is generated for visual scripting to call later.
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = default(UnityEngine.Object);
             // The explicit bool cast references the implicit existence conversion on Object.
             // Unity's override of that conversion also reports a destroyed object as false.
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             // This is the single-argument form of the invoker, matching the one-operand conversion
             // instead of the two-operand comparisons.
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default(UnityEngine.Object);
             // The equality stubs reference Unity's overloaded == on Object rather than plain
             // reference equality.
-            var __input0 = x == y;
+            _ = x == y;
             // The generic arguments must match the operator's parameter and return types exactly,
             // or the instantiation visual scripting looks up will not exist.
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            var __input0 = (System.Boolean)exists;
+            _ = (System.Boolean)exists;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, exists);
             __invoker0.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x == y;
+            _ = x == y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            var __input0 = x != y;
+            _ = x != y;
             var __invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             __invoker0.Invoke(null, x, y);
             __invoker0.Invoke(null);
