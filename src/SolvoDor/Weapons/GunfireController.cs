@@ -108,7 +108,7 @@ namespace SolvoDor.Weapons
         public void FireWeapon()
         {
             // The time is stored first, so a manual shot also pushes back the next auto fire.
-            timeLastFired = UnityEngine.Time.time;
+            timeLastFired = Time.time;
 
             // Each shot plays the clip that Start gave the source, at a pitch picked between
             // audioPitch.x and audioPitch.y.
